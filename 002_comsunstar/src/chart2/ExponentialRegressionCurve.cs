@@ -1,0 +1,23 @@
+namespace com.sun.star.chart2 {
+    using System;
+    
+    /// <summary>
+    /// Factory for the exponential regression curve service.
+    /// </summary>
+    [com.sun.star.uno.UnoGeneratedAttribute()]
+    public static class ExponentialRegressionCurve {
+        
+        [com.sun.star.uno.RaisesAttribute(typeof(com.sun.star.uno.DeploymentException))]
+        public static XRegressionCurve create(uno.XComponentContext ctx) {
+            // A null ctx, a missing service or a failed cast is reported only as the
+            // DeploymentException below.
+            try {
+                return new uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.chart2.ExponentialRegressionCurve", ctx)).cast<XRegressionCurve>();
+            }
+            catch (Exception) {
+                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.ExponentialRegressionCurve from" +
+                        " given XComponentContext", ((uno.IQueryInterface)(ctx)));
+            }
+        }
+    }
+}

@@ -1,0 +1,23 @@
+namespace com.sun.star.chart2 {
+    using System;
+    
+    /// <summary>
+    /// Factory for the 2D polar coordinate system service.
+    /// </summary>
+    [com.sun.star.uno.UnoGeneratedAttribute()]
+    public static class PolarCoordinateSystem2d {
+        
+        [com.sun.star.uno.RaisesAttribute(typeof(com.sun.star.uno.DeploymentException))]
+        public static XCoordinateSystem create(uno.XComponentContext ctx) {
+            // Any exception from lookup, creation or cast becomes a DeploymentException, and its
+            // cause is dropped.
+            try {
+                return new uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.chart2.PolarCoordinateSystem2d", ctx)).cast<XCoordinateSystem>();
+            }
+            catch (Exception) {
+                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.PolarCoordinateSystem2d from gi" +
+                        "ven XComponentContext", ((uno.IQueryInterface)(ctx)));
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using star = com.sun.star;
+
+namespace com.sun.star.embed
+{
+	/** creates OLE embedded objects.
+	*/
+	[global::com.sun.star.uno.UnoGeneratedAttribute()]
+	public static class OLEEmbeddedObjectFactory
+	{
+		[global::com.sun.star.uno.RaisesAttribute(typeof(global::com.sun.star.uno.DeploymentException))]
+		public static global::com.sun.star.embed.XEmbeddedObjectCreator create( global::com.sun.star.uno.XComponentContext ctx )
+		{
+			// Creation and cast share one try, so both failures become the same exception.
+			try
+			{
+				// Created without arguments.
+				var any = ctx.getServiceManager().createInstanceWithContext("com.sun.star.embed.OLEEmbeddedObjectFactory", ctx);
+				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.embed.XEmbeddedObjectCreator >();
+			}
+			catch
+			{
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.OLEEmbeddedObjectFactory from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+			}
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using star = com.sun.star;
+
+namespace com.sun.star.form
+{
+	/** allows the end user to modify the tab order of a given collection of form controls.
+	*/
+	[global::com.sun.star.uno.UnoGeneratedAttribute()]
+	public static class TabOrderDialog
+	{
+		[global::com.sun.star.uno.RaisesAttribute(typeof(global::com.sun.star.uno.DeploymentException))]
+		public static global::com.sun.star.ui.dialogs.XExecutableDialog createWithModel( global::com.sun.star.uno.XComponentContext ctx, global::com.sun.star.awt.XTabControllerModel TabbingModel, global::com.sun.star.awt.XControlContainer ControlContext, global::com.sun.star.awt.XWindow ParentWindow )
+		{
+			try
+			{
+				// Argument order is fixed: tabbing model, control container, then parent window;
+				// the service reads them by position.
+				var any = ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.form.TabOrderDialog", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any((object)TabbingModel), new global::com.sun.star.uno.Any((object)ControlContext), new global::com.sun.star.uno.Any((object)ParentWindow) }, ctx);
+				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.ui.dialogs.XExecutableDialog >();
+			}
+			catch
+			{
+				// Failures of any kind, including rejected arguments, surface only as a
+				// DeploymentException here.
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.TabOrderDialog from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+			}
+		}
+	}
+}

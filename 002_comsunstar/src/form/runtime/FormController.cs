@@ -1,0 +1,28 @@
+using star = com.sun.star;
+
+namespace com.sun.star.form.runtime
+{
+	/** provides general functionality of a form controller
+	*/
+	[global::com.sun.star.uno.UnoGeneratedAttribute()]
+	public static class FormController
+	{
+		[global::com.sun.star.uno.RaisesAttribute(typeof(global::com.sun.star.uno.DeploymentException))]
+		public static global::com.sun.star.form.runtime.XFormController create( global::com.sun.star.uno.XComponentContext ctx )
+		{
+			// Creation and cast share one try, so a missing service and a wrong interface produce
+			// the same exception.
+			try
+			{
+				// Created without arguments; the controller is set up later through its own
+				// interface.
+				var any = ctx.getServiceManager().createInstanceWithContext("com.sun.star.form.runtime.FormController", ctx);
+				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.form.runtime.XFormController >();
+			}
+			catch
+			{
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.runtime.FormController from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+			}
+		}
+	}
+}

@@ -1,0 +1,21 @@
+namespace com.sun.star.frame
+{
+    [com.sun.star.uno.UnoGeneratedAttribute]
+    public static class AutoRecovery
+    {
+        /// <summary>
+        /// The result is returned as a plain XDispatch.
+        /// </summary>
+        [com.sun.star.uno.RaisesAttribute(new System.Type[] { typeof(com.sun.star.uno.DeploymentException) })]
+        public static com.sun.star.frame.XDispatch create(com.sun.star.uno.XComponentContext ctx) {
+            // Any failure in the lookup, creation or cast, including a null ctx, ends in the catch
+            // below.
+            try {
+                return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.frame.AutoRecovery", ctx)).cast<com.sun.star.frame.XDispatch>();
+            }
+            catch {
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.frame.AutoRecovery from given XComponentContext", ctx);
+            }
+        }
+    }
+}

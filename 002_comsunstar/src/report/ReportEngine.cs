@@ -1,0 +1,20 @@
+namespace com.sun.star.report
+{
+    [com.sun.star.uno.UnoGeneratedAttribute]
+    public static class ReportEngine
+    {
+        [com.sun.star.uno.RaisesAttribute(new System.Type[] { typeof(com.sun.star.uno.DeploymentException) })]
+        public static XReportEngine create(com.sun.star.uno.XComponentContext ctx)
+        {
+            try
+            {
+                // Any error during creation or the cast to XReportEngine is handled in the catch.
+                return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.report.ReportEngine", ctx)).cast<XReportEngine>();
+            }
+            catch
+            {
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.ReportEngine from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            }
+        }
+    }
+}

@@ -1,0 +1,22 @@
+namespace com.sun.star.ui {
+    using XImageManager = com.sun.star.ui.XImageManager;
+    using DeploymentException = com.sun.star.uno.DeploymentException;
+    using XComponentContext = com.sun.star.uno.XComponentContext;
+
+    [com.sun.star.uno.UnoGeneratedAttribute]
+    public static class ImageManager {
+        [com.sun.star.uno.RaisesAttribute(new System.Type[] {
+            typeof(DeploymentException)})]
+        public static XImageManager create(XComponentContext ctx) {
+            try {
+                return new com.sun.star.uno.Any(ctx.getServiceManager()
+                    .createInstanceWithContext("com.sun.star.ui.ImageManager", ctx))
+                    .cast<XImageManager>();
+            }
+            catch {
+                throw new DeploymentException(
+                    "Could not create service com.sun.star.ui.ImageManager from given XComponentContext", ctx);
+            }
+        }
+    }
+}

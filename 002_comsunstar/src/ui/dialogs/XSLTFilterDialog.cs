@@ -1,0 +1,22 @@
+namespace com.sun.star.ui.dialogs {
+    using XExecutableDialog = com.sun.star.ui.dialogs.XExecutableDialog;
+    using DeploymentException = com.sun.star.uno.DeploymentException;
+    using XComponentContext = com.sun.star.uno.XComponentContext;
+
+    [com.sun.star.uno.UnoGeneratedAttribute]
+    public static class XSLTFilterDialog {
+        [com.sun.star.uno.RaisesAttribute(new System.Type[] {
+            typeof(DeploymentException)})]
+        public static XExecutableDialog create(XComponentContext ctx) {
+            try {
+                return new com.sun.star.uno.Any(ctx.getServiceManager()
+                    .createInstanceWithContext("com.sun.star.ui.dialogs.XSLTFilterDialog", ctx))
+                    .cast<XExecutableDialog>();
+            }
+            catch {
+                throw new DeploymentException(
+                    "Could not create service com.sun.star.ui.dialogs.XSLTFilterDialog from given XComponentContext", ctx);
+            }
+        }
+    }
+}
