@@ -1,0 +1,9 @@
+namespace com.sun.star.registry {
+    /// <summary>
+    /// Interface that Registry_1, XImplementationRegistration and others use; no methods are
+    /// declared here.
+    /// </summary>
+    [com.sun.star.uno.UnoGeneratedAttribute]
+    public interface XSimpleRegistry : com.sun.star.uno.IQueryInterface {
+    }
+}

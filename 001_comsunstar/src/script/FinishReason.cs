@@ -1,0 +1,8 @@
+namespace com.sun.star.script {
+    /// <summary>
+    /// Enumeration that Script uses; no values are listed here.
+    /// </summary>
+    [com.sun.star.uno.UnoGeneratedAttribute]
+    public enum FinishReason {
+    }
+}

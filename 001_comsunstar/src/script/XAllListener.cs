@@ -1,0 +1,8 @@
+namespace com.sun.star.script {
+    /// <summary>
+    /// Interface that Script uses; no methods are declared here.
+    /// </summary>
+    [com.sun.star.uno.UnoGeneratedAttribute]
+    public interface XAllListener : com.sun.star.uno.IQueryInterface {
+    }
+}

@@ -1,0 +1,8 @@
+namespace com.sun.star.security {
+    /// <summary>
+    /// Interface that Security uses; no methods are declared here.
+    /// </summary>
+    [com.sun.star.uno.UnoGeneratedAttribute]
+    public interface XAccessController : com.sun.star.uno.IQueryInterface {
+    }
+}

@@ -1,0 +1,42 @@
+using System;
+using com.sun.star.reflection;
+using com.sun.star.script;
+using com.sun.star.uno;
+using Xunit;
+
+namespace tests {
+    class Source : IQueryInterface {
+    }
+
+    public class RecordTests {
+        [Fact]
+        public void RecordOverTwoBasesGivesBackWhatItTookBaseFieldsFirst() {
+            var source = new Source();
+            var helper = new Any("helper");
+            var arguments = new[] { new Any(1) };
+
+            var (s, h, listenerType, methodName, args, scriptType, scriptCode) =
+                new ScriptEvent(source, helper, typeof(XAllListener), "disposing", arguments, "Basic", "Standard.Module1.Main");
+
+            Assert.Same(source, s);
+            Assert.Same(helper, h);
+            Assert.Equal(typeof(XAllListener), listenerType);
+            Assert.Equal("disposing", methodName);
+            Assert.Same(arguments, args);
+            Assert.Equal("Basic", scriptType);
+            Assert.Equal("Standard.Module1.Main", scriptCode);
+        }
+
+        [Fact]
+        public void ExceptionOverABaseGivesBackWhatItTook() {
+            var context = new Source();
+            var target = new Any(new InvalidOperationException("inner"));
+
+            var (message, c, t) = new InvocationTargetException("call failed", context, target);
+
+            Assert.Equal("call failed", message);
+            Assert.Same(context, c);
+            Assert.Same(target, t);
+        }
+    }
+}
