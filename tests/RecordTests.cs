@@ -1,6 +1,8 @@
 using System;
 using com.sun.star.reflection;
+using com.sun.star.beans;
 using com.sun.star.script;
+using com.sun.star.ucb;
 using com.sun.star.uno;
 using Xunit;
 
@@ -37,6 +39,20 @@ namespace tests {
             Assert.Equal("call failed", message);
             Assert.Same(context, c);
             Assert.Same(target, t);
+        }
+
+        [Fact]
+        public void RecordOverPropertyValueGivesBackWhatItTook() {
+            var value = new Any(42);
+
+            var (name, handle, v, state, valueState) =
+                new PropertyValueInfo("Size", 7, value, (PropertyState)1, (PropertyValueState)2);
+
+            Assert.Equal("Size", name);
+            Assert.Equal(7, handle);
+            Assert.Same(value, v);
+            Assert.Equal((PropertyState)1, state);
+            Assert.Equal((PropertyValueState)2, valueState);
         }
     }
 }

@@ -1,5 +1,4 @@
 namespace com.sun.star.ucb {
-    using XAnyCompareFactory = com.sun.star.ucb.XAnyCompareFactory;
     using DeploymentException = com.sun.star.uno.DeploymentException;
     using XComponentContext = com.sun.star.uno.XComponentContext;
     using Locale = com.sun.star.lang.Locale;

@@ -1,5 +1,4 @@
 namespace com.sun.star.ucb {
-    using XCachedContentResultSetFactory = com.sun.star.ucb.XCachedContentResultSetFactory;
     using DeploymentException = com.sun.star.uno.DeploymentException;
     using XComponentContext = com.sun.star.uno.XComponentContext;
 

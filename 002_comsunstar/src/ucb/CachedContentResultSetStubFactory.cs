@@ -1,5 +1,4 @@
 namespace com.sun.star.ucb {
-    using XCachedContentResultSetStubFactory = com.sun.star.ucb.XCachedContentResultSetStubFactory;
     using DeploymentException = com.sun.star.uno.DeploymentException;
     using XComponentContext = com.sun.star.uno.XComponentContext;
 

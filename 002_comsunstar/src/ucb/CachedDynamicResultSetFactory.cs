@@ -1,5 +1,4 @@
 namespace com.sun.star.ucb {
-    using XCachedDynamicResultSetFactory = com.sun.star.ucb.XCachedDynamicResultSetFactory;
     using DeploymentException = com.sun.star.uno.DeploymentException;
     using XComponentContext = com.sun.star.uno.XComponentContext;
 

@@ -1,5 +1,4 @@
 namespace com.sun.star.ucb {
-    using XCachedDynamicResultSetStubFactory = com.sun.star.ucb.XCachedDynamicResultSetStubFactory;
     using DeploymentException = com.sun.star.uno.DeploymentException;
     using XComponentContext = com.sun.star.uno.XComponentContext;
 

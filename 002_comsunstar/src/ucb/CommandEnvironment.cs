@@ -1,5 +1,4 @@
 namespace com.sun.star.ucb {
-    using XCommandEnvironment = com.sun.star.ucb.XCommandEnvironment;
     using XInteractionHandler = com.sun.star.task.XInteractionHandler;
     using DeploymentException = com.sun.star.uno.DeploymentException;
     using XComponentContext = com.sun.star.uno.XComponentContext;

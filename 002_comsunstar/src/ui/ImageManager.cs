@@ -1,5 +1,4 @@
 namespace com.sun.star.ui {
-    using XImageManager = com.sun.star.ui.XImageManager;
     using DeploymentException = com.sun.star.uno.DeploymentException;
     using XComponentContext = com.sun.star.uno.XComponentContext;
 

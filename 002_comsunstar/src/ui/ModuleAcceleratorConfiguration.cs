@@ -1,5 +1,4 @@
 namespace com.sun.star.ui {
-    using XAcceleratorConfiguration = com.sun.star.ui.XAcceleratorConfiguration;
     using DeploymentException = com.sun.star.uno.DeploymentException;
     using XComponentContext = com.sun.star.uno.XComponentContext;
     using Any = com.sun.star.uno.Any;

@@ -1,6 +1,5 @@
 namespace com.sun.star.ui {
     using com.sun.star.configuration;
-    using XModuleUIConfigurationManager2 = com.sun.star.ui.XModuleUIConfigurationManager2;
     using DeploymentException = com.sun.star.uno.DeploymentException;
     using XComponentContext = com.sun.star.uno.XComponentContext;
     using Any = com.sun.star.uno.Any;

@@ -1,5 +1,4 @@
 namespace com.sun.star.ui {
-    using XUIConfigurationManager2 = com.sun.star.ui.XUIConfigurationManager2;
     using DeploymentException = com.sun.star.uno.DeploymentException;
     using XComponentContext = com.sun.star.uno.XComponentContext;
 

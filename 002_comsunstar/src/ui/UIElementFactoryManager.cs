@@ -1,5 +1,4 @@
 namespace com.sun.star.ui {
-    using XUIElementFactoryManager = com.sun.star.ui.XUIElementFactoryManager;
     using DeploymentException = com.sun.star.uno.DeploymentException;
     using XComponentContext = com.sun.star.uno.XComponentContext;
 

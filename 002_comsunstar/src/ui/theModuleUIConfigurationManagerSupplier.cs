@@ -1,5 +1,4 @@
 namespace com.sun.star.ui {
-    using XModuleUIConfigurationManagerSupplier = com.sun.star.ui.XModuleUIConfigurationManagerSupplier;
     using DeploymentException = com.sun.star.uno.DeploymentException;
     using XComponentContext = com.sun.star.uno.XComponentContext;
     using IQueryInterface = com.sun.star.uno.IQueryInterface;

@@ -1,5 +1,4 @@
 namespace com.sun.star.ui.dialogs {
-    using XExecutableDialog = com.sun.star.ui.dialogs.XExecutableDialog;
     using DeploymentException = com.sun.star.uno.DeploymentException;
     using XComponentContext = com.sun.star.uno.XComponentContext;
     using XWindow = com.sun.star.awt.XWindow;

@@ -1,5 +1,4 @@
 namespace com.sun.star.ui.dialogs {
-    using XFilePicker3 = com.sun.star.ui.dialogs.XFilePicker3;
     using DeploymentException = com.sun.star.uno.DeploymentException;
     using XComponentContext = com.sun.star.uno.XComponentContext;
     using Any = com.sun.star.uno.Any;

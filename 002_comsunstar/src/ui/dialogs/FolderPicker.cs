@@ -1,5 +1,4 @@
 namespace com.sun.star.ui.dialogs {
-    using XFolderPicker2 = com.sun.star.ui.dialogs.XFolderPicker2;
     using DeploymentException = com.sun.star.uno.DeploymentException;
     using XComponentContext = com.sun.star.uno.XComponentContext;
 

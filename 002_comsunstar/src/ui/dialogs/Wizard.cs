@@ -1,5 +1,4 @@
 namespace com.sun.star.ui.dialogs {
-    using XWizard = com.sun.star.ui.dialogs.XWizard;
     using DeploymentException = com.sun.star.uno.DeploymentException;
     using XComponentContext = com.sun.star.uno.XComponentContext;
     using IllegalArgumentException = com.sun.star.lang.IllegalArgumentException;

@@ -1,0 +1,8 @@
+namespace com.sun.star.awt {
+    /// <summary>
+    /// Enumeration that types uses; no values are listed here.
+    /// </summary>
+    [com.sun.star.uno.UnoGeneratedAttribute]
+    public enum GradientStyle {
+    }
+}

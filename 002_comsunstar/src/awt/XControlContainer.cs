@@ -1,0 +1,8 @@
+namespace com.sun.star.awt {
+    /// <summary>
+    /// Interface that TabOrderDialog uses; no methods are declared here.
+    /// </summary>
+    [com.sun.star.uno.UnoGeneratedAttribute]
+    public interface XControlContainer : com.sun.star.uno.IQueryInterface {
+    }
+}

@@ -1,0 +1,8 @@
+namespace com.sun.star.rendering {
+    /// <summary>
+    /// Interface that Texture uses; no methods are declared here.
+    /// </summary>
+    [com.sun.star.uno.UnoGeneratedAttribute]
+    public interface XParametricPolyPolygon2D : com.sun.star.uno.IQueryInterface {
+    }
+}

@@ -1,0 +1,8 @@
+namespace com.sun.star.ucb {
+    /// <summary>
+    /// Enumeration that FolderList uses; no values are listed here.
+    /// </summary>
+    [com.sun.star.uno.UnoGeneratedAttribute]
+    public enum FolderListCommand {
+    }
+}
