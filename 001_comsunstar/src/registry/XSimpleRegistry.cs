@@ -1,6 +1,6 @@
 namespace com.sun.star.registry {
     /// <summary>
-    /// Interface that Registry_1, XImplementationRegistration and others use; no methods are
+    /// Interface that SimpleRegistry, XImplementationRegistration and others use; no methods are
     /// declared here.
     /// </summary>
     [com.sun.star.uno.UnoGeneratedAttribute]

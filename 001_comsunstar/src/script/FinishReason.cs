@@ -1,6 +1,6 @@
 namespace com.sun.star.script {
     /// <summary>
-    /// Enumeration that Script uses; no values are listed here.
+    /// Enumeration that FinishEngineEvent uses; no values are listed here.
     /// </summary>
     [com.sun.star.uno.UnoGeneratedAttribute]
     public enum FinishReason {

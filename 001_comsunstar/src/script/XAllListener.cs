@@ -1,6 +1,6 @@
 namespace com.sun.star.script {
     /// <summary>
-    /// Interface that Script uses; no methods are declared here.
+    /// Interface that EventListener uses; no methods are declared here.
     /// </summary>
     [com.sun.star.uno.UnoGeneratedAttribute]
     public interface XAllListener : com.sun.star.uno.IQueryInterface {

@@ -1,6 +1,6 @@
 namespace com.sun.star.script {
     /// <summary>
-    /// Interface that Script, StringRepresentation use; no methods are declared here.
+    /// Interface that Converter, StringRepresentation use; no methods are declared here.
     /// </summary>
     [com.sun.star.uno.UnoGeneratedAttribute]
     public interface XTypeConverter : com.sun.star.uno.IQueryInterface {

@@ -1,6 +1,6 @@
 namespace com.sun.star.uno {
     /// <summary>
-    /// Interface that Uno uses; no methods are declared here.
+    /// Interface that NamingService uses; no methods are declared here.
     /// </summary>
     [com.sun.star.uno.UnoGeneratedAttribute]
     public interface XNamingService : com.sun.star.uno.IQueryInterface {

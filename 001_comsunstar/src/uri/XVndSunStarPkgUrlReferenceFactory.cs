@@ -1,6 +1,6 @@
 namespace com.sun.star.uri {
     /// <summary>
-    /// Interface that Uri_services uses; no methods are declared here.
+    /// Interface that VndSunStarPkgUrlReferenceFactory uses; no methods are declared here.
     /// </summary>
     [com.sun.star.uno.UnoGeneratedAttribute]
     public interface XVndSunStarPkgUrlReferenceFactory : com.sun.star.uno.IQueryInterface {
