@@ -1,6 +1,6 @@
 namespace com.sun.star.awt {
     /// <summary>
-    /// Enumeration that types uses; no values are listed here.
+    /// Enumeration that FontDescriptor uses; no values are listed here.
     /// </summary>
     [com.sun.star.uno.UnoGeneratedAttribute]
     public enum FontSlant {

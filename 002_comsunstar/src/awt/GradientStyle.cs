@@ -1,6 +1,6 @@
 namespace com.sun.star.awt {
     /// <summary>
-    /// Enumeration that types uses; no values are listed here.
+    /// Enumeration that Gradient, Gradient2 use; no values are listed here.
     /// </summary>
     [com.sun.star.uno.UnoGeneratedAttribute]
     public enum GradientStyle {
