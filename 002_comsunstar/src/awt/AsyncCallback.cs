@@ -15,7 +15,7 @@ namespace com.sun.star.awt {
                 return new uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.awt.AsyncCallback", ctx)).cast<XRequestCallback>();
             }
             catch (Exception) {
-                throw new uno.DeploymentException("Could not create service com.sun.star.awt.AsyncCallback from given XComponentContext", ((uno.IQueryInterface)(ctx)));
+                throw new uno.DeploymentException("Could not create service com.sun.star.awt.AsyncCallback from given XComponentContext", ctx);
             }
         }
     }

@@ -16,8 +16,7 @@ namespace com.sun.star.chart2 {
                 return new uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.chart2.CartesianCoordinateSystem3d", ctx)).cast<XCoordinateSystem>();
             }
             catch (Exception) {
-                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.CartesianCoordinateSystem3d from given XComponentCont" +
-                        "ext", ((uno.IQueryInterface)(ctx)));
+                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.CartesianCoordinateSystem3d from given XComponentContext", ctx);
             }
         }
     }

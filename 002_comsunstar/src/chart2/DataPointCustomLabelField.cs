@@ -15,8 +15,7 @@ namespace com.sun.star.chart2 {
                 return new uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.chart2.DataPointCustomLabelField", ctx)).cast<XDataPointCustomLabelField>();
             }
             catch (Exception) {
-                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.DataPointCustomLabelField from giv" +
-                        "en XComponentContext", ((uno.IQueryInterface)(ctx)));
+                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.DataPointCustomLabelField from given XComponentContext", ctx);
             }
         }
     }

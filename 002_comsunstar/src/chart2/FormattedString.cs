@@ -15,8 +15,7 @@ namespace com.sun.star.chart2 {
                 return new uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.chart2.FormattedString", ctx)).cast<XFormattedString2>();
             }
             catch (Exception) {
-                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.FormattedString from given XCompon" +
-                        "entContext", ((uno.IQueryInterface)(ctx)));
+                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.FormattedString from given XComponentContext", ctx);
             }
         }
     }

@@ -14,7 +14,7 @@ namespace com.sun.star.chart2 {
                 return new uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.chart2.LinearScaling", ctx)).cast<XScaling>();
             }
             catch (Exception) {
-                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.LinearScaling from given XComponentContext", ((uno.IQueryInterface)(ctx)));
+                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.LinearScaling from given XComponentContext", ctx);
             }
         }
     }

@@ -15,8 +15,7 @@ namespace com.sun.star.chart2 {
                 return new uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.chart2.PolarCoordinateSystem2d", ctx)).cast<XCoordinateSystem>();
             }
             catch (Exception) {
-                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.PolarCoordinateSystem2d from gi" +
-                        "ven XComponentContext", ((uno.IQueryInterface)(ctx)));
+                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.PolarCoordinateSystem2d from given XComponentContext", ctx);
             }
         }
     }

@@ -15,8 +15,7 @@ namespace com.sun.star.chart2 {
                 return new uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.chart2.PolarCoordinateSystem3d", ctx)).cast<XCoordinateSystem>();
             }
             catch (Exception) {
-                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.PolarCoordinateSystem3d from gi" +
-                        "ven XComponentContext", ((uno.IQueryInterface)(ctx)));
+                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.PolarCoordinateSystem3d from given XComponentContext", ctx);
             }
         }
     }

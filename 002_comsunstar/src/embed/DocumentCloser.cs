@@ -14,8 +14,7 @@ namespace com.sun.star.embed
 		{
 			try
 			{
-				var any = ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.embed.DocumentCloser", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any((object)xFrame) }, ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.lang.XComponent >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.embed.DocumentCloser", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any(xFrame) }, ctx) ).cast< global::com.sun.star.lang.XComponent >();
 			}
 			catch( global::com.sun.star.lang.IllegalArgumentException )
 			{
@@ -31,7 +30,7 @@ namespace com.sun.star.embed
 			}
 			catch
 			{
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.DocumentCloser from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.DocumentCloser from given XComponentContext", ctx );
 			}
 		}
 	}

@@ -13,14 +13,13 @@ namespace com.sun.star.embed
 			// Every failure becomes a DeploymentException carrying the context.
 			try
 			{
-				var any = ctx.getServiceManager().createInstanceWithContext("com.sun.star.embed.FileSystemStorageFactory", ctx);
 				// Returned as the generic single-service factory rather than a storage-specific
 				// type.
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.lang.XSingleServiceFactory >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithContext("com.sun.star.embed.FileSystemStorageFactory", ctx) ).cast< global::com.sun.star.lang.XSingleServiceFactory >();
 			}
 			catch
 			{
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.FileSystemStorageFactory from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.FileSystemStorageFactory from given XComponentContext", ctx );
 			}
 		}
 	}

@@ -15,12 +15,11 @@ namespace com.sun.star.embed
 			try
 			{
 				// Created without arguments.
-				var any = ctx.getServiceManager().createInstanceWithContext("com.sun.star.embed.HatchWindowFactory", ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.embed.XHatchWindowFactory >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithContext("com.sun.star.embed.HatchWindowFactory", ctx) ).cast< global::com.sun.star.embed.XHatchWindowFactory >();
 			}
 			catch
 			{
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.HatchWindowFactory from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.HatchWindowFactory from given XComponentContext", ctx );
 			}
 		}
 	}

@@ -15,8 +15,7 @@ namespace com.sun.star.embed
 			try
 			{
 				// Instance first and action mask second; the service reads them by position.
-				var any = ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.embed.InstanceLocker", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any((object)xInstance), new global::com.sun.star.uno.Any((object)nActions) }, ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.lang.XComponent >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.embed.InstanceLocker", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any(xInstance), new global::com.sun.star.uno.Any(nActions) }, ctx) ).cast< global::com.sun.star.lang.XComponent >();
 			}
 			catch( global::com.sun.star.lang.IllegalArgumentException )
 			{
@@ -32,7 +31,7 @@ namespace com.sun.star.embed
 			}
 			catch
 			{
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.InstanceLocker from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.InstanceLocker from given XComponentContext", ctx );
 			}
 		}
 		
@@ -46,8 +45,7 @@ namespace com.sun.star.embed
 			{
 				// Same two leading arguments as the first constructor, plus the approval object as
 				// the third.
-				var any = ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.embed.InstanceLocker", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any((object)xInstance), new global::com.sun.star.uno.Any((object)nActions), new global::com.sun.star.uno.Any((object)xApprove) }, ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.lang.XComponent >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.embed.InstanceLocker", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any(xInstance), new global::com.sun.star.uno.Any(nActions), new global::com.sun.star.uno.Any(xApprove) }, ctx) ).cast< global::com.sun.star.lang.XComponent >();
 			}
 			catch( global::com.sun.star.lang.IllegalArgumentException )
 			{
@@ -63,7 +61,7 @@ namespace com.sun.star.embed
 			}
 			catch
 			{
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.InstanceLocker from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.InstanceLocker from given XComponentContext", ctx );
 			}
 		}
 	}

@@ -15,12 +15,11 @@ namespace com.sun.star.embed
 			{
 				// Created without arguments; the clipboard data is supplied later through the
 				// returned interface.
-				var any = ctx.getServiceManager().createInstanceWithContext("com.sun.star.embed.MSOLEObjectSystemCreator", ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.embed.XEmbedObjectClipboardCreator >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithContext("com.sun.star.embed.MSOLEObjectSystemCreator", ctx) ).cast< global::com.sun.star.embed.XEmbedObjectClipboardCreator >();
 			}
 			catch
 			{
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.MSOLEObjectSystemCreator from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.MSOLEObjectSystemCreator from given XComponentContext", ctx );
 			}
 		}
 	}

@@ -23,13 +23,12 @@ namespace com.sun.star.embed
 			{
 				// Stream first and flag second; the flag tells the service whether to skip the
 				// temporary copy of the input.
-				var any = ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.embed.OLESimpleStorage", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any((object)xInputStream), new global::com.sun.star.uno.Any((object)bNoTempCopy) }, ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.embed.XOLESimpleStorage >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.embed.OLESimpleStorage", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any(xInputStream), new global::com.sun.star.uno.Any(bNoTempCopy) }, ctx) ).cast< global::com.sun.star.embed.XOLESimpleStorage >();
 			}
 			catch
 			{
 				// Any failure, including an unreadable stream, loses its original type here.
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.OLESimpleStorage from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.OLESimpleStorage from given XComponentContext", ctx );
 			}
 		}
 		
@@ -44,12 +43,11 @@ namespace com.sun.star.embed
 			{
 				// The service sees an XStream rather than an XInputStream and so gets write
 				// access.
-				var any = ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.embed.OLESimpleStorage", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any((object)xStream), new global::com.sun.star.uno.Any((object)bNoTempCopy) }, ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.embed.XOLESimpleStorage >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.embed.OLESimpleStorage", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any(xStream), new global::com.sun.star.uno.Any(bNoTempCopy) }, ctx) ).cast< global::com.sun.star.embed.XOLESimpleStorage >();
 			}
 			catch
 			{
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.OLESimpleStorage from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.OLESimpleStorage from given XComponentContext", ctx );
 			}
 		}
 	}

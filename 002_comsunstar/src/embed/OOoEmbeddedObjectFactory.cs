@@ -14,12 +14,11 @@ namespace com.sun.star.embed
 			try
 			{
 				// Created without arguments.
-				var any = ctx.getServiceManager().createInstanceWithContext("com.sun.star.embed.OOoEmbeddedObjectFactory", ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.embed.XEmbeddedObjectCreator >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithContext("com.sun.star.embed.OOoEmbeddedObjectFactory", ctx) ).cast< global::com.sun.star.embed.XEmbeddedObjectCreator >();
 			}
 			catch
 			{
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.OOoEmbeddedObjectFactory from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.OOoEmbeddedObjectFactory from given XComponentContext", ctx );
 			}
 		}
 	}

@@ -13,13 +13,12 @@ namespace com.sun.star.embed
 			// Creation and cast share one try; any failure becomes a DeploymentException.
 			try
 			{
-				var any = ctx.getServiceManager().createInstanceWithContext("com.sun.star.embed.StorageFactory", ctx);
 				// Returned as the generic single-service factory interface.
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.lang.XSingleServiceFactory >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithContext("com.sun.star.embed.StorageFactory", ctx) ).cast< global::com.sun.star.lang.XSingleServiceFactory >();
 			}
 			catch
 			{
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.StorageFactory from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.embed.StorageFactory from given XComponentContext", ctx );
 			}
 		}
 	}

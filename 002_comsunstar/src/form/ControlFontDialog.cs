@@ -14,14 +14,13 @@ namespace com.sun.star.form
 			{
 				// The grid model is passed as the only constructor argument; the service receives
 				// it wrapped in an Any.
-				var any = ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.form.ControlFontDialog", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any((object)GridModel) }, ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.ui.dialogs.XExecutableDialog >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.form.ControlFontDialog", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any(GridModel) }, ctx) ).cast< global::com.sun.star.ui.dialogs.XExecutableDialog >();
 			}
 			catch
 			{
 				// Every failure, including a failed cast of the created instance, is reported as a
 				// DeploymentException that carries the context.
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.ControlFontDialog from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.ControlFontDialog from given XComponentContext", ctx );
 			}
 		}
 	}

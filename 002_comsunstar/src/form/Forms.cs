@@ -16,12 +16,11 @@ namespace com.sun.star.form
 			{
 				// Created without arguments, so the collection starts with the defaults of the
 				// service.
-				var any = ctx.getServiceManager().createInstanceWithContext("com.sun.star.form.Forms", ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.form.XForms >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithContext("com.sun.star.form.Forms", ctx) ).cast< global::com.sun.star.form.XForms >();
 			}
 			catch
 			{
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.Forms from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.Forms from given XComponentContext", ctx );
 			}
 		}
 	}

@@ -14,14 +14,13 @@ namespace com.sun.star.form
 			{
 				// Argument order is fixed: tabbing model, control container, then parent window;
 				// the service reads them by position.
-				var any = ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.form.TabOrderDialog", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any((object)TabbingModel), new global::com.sun.star.uno.Any((object)ControlContext), new global::com.sun.star.uno.Any((object)ParentWindow) }, ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.ui.dialogs.XExecutableDialog >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.form.TabOrderDialog", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any(TabbingModel), new global::com.sun.star.uno.Any(ControlContext), new global::com.sun.star.uno.Any(ParentWindow) }, ctx) ).cast< global::com.sun.star.ui.dialogs.XExecutableDialog >();
 			}
 			catch
 			{
 				// Failures of any kind, including rejected arguments, surface only as a
 				// DeploymentException here.
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.TabOrderDialog from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.TabOrderDialog from given XComponentContext", ctx );
 			}
 		}
 	}

@@ -9,11 +9,11 @@ namespace com.sun.star.rendering
             try
             {
                 // Any error during creation or the cast to XCanvas is handled in the catch.
-                return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.rendering.Canvas", ctx)).cast<XCanvas>();
+                return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.rendering.Canvas", ctx)).cast<XCanvas>();
             }
             catch
             {
-                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.rendering.Canvas from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.rendering.Canvas from given XComponentContext", ctx);
             }
         }
     }

@@ -10,11 +10,11 @@ namespace com.sun.star.rendering
             {
                 // The result is exposed only as an XMultiComponentFactory, so callers create the
                 // canvases through it.
-                return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.rendering.CanvasFactory", ctx)).cast<com.sun.star.lang.XMultiComponentFactory>();
+                return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.rendering.CanvasFactory", ctx)).cast<com.sun.star.lang.XMultiComponentFactory>();
             }
             catch
             {
-                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.rendering.CanvasFactory from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.rendering.CanvasFactory from given XComponentContext", ctx);
             }
         }
     }

@@ -11,15 +11,15 @@ namespace com.sun.star.rendering
                 // The canvas is the only argument the service receives.
                 com.sun.star.uno.Any[] arguments = new com.sun.star.uno.Any[]
                 {
-                    new com.sun.star.uno.Any((object)Canvas)
+                    new com.sun.star.uno.Any(Canvas)
                 };
                 // Here no IllegalArgumentException is rethrown on its own, so every failure
                 // becomes a DeploymentException.
-                return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.rendering.MtfRenderer", arguments, ctx)).cast<XMtfRenderer>();
+                return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.rendering.MtfRenderer", arguments, ctx)).cast<XMtfRenderer>();
             }
             catch
             {
-                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.rendering.MtfRenderer from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.rendering.MtfRenderer from given XComponentContext", ctx);
             }
         }
     }

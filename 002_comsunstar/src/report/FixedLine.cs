@@ -9,11 +9,11 @@ namespace com.sun.star.report
             try
             {
                 // Any error during creation or the cast to XFixedLine is handled in the catch.
-                return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.report.FixedLine", ctx)).cast<XFixedLine>();
+                return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.report.FixedLine", ctx)).cast<XFixedLine>();
             }
             catch
             {
-                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.FixedLine from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.FixedLine from given XComponentContext", ctx);
             }
         }
     }

@@ -10,11 +10,11 @@ namespace com.sun.star.report
             {
                 // Any error during creation or the cast to XFormatCondition is handled in the
                 // catch.
-                return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.report.FormatCondition", ctx)).cast<XFormatCondition>();
+                return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.report.FormatCondition", ctx)).cast<XFormatCondition>();
             }
             catch
             {
-                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.FormatCondition from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.FormatCondition from given XComponentContext", ctx);
             }
         }
     }

@@ -10,11 +10,11 @@ namespace com.sun.star.report
             {
                 // Any error during creation or the cast to XFormattedField is handled in the
                 // catch.
-                return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.report.FormattedField", ctx)).cast<XFormattedField>();
+                return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.report.FormattedField", ctx)).cast<XFormattedField>();
             }
             catch
             {
-                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.FormattedField from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.FormattedField from given XComponentContext", ctx);
             }
         }
     }

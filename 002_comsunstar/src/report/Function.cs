@@ -10,11 +10,11 @@ namespace com.sun.star.report
             {
                 // This passes an empty argument array to the with-arguments call, unlike the plain
                 // creation the other report factories use.
-                return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.report.Function", System.Array.Empty<com.sun.star.uno.Any>(), ctx)).cast<XFunction>();
+                return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.report.Function", System.Array.Empty<com.sun.star.uno.Any>(), ctx)).cast<XFunction>();
             }
             catch
             {
-                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.Function from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.Function from given XComponentContext", ctx);
             }
         }
     }

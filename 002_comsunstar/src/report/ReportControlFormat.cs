@@ -10,11 +10,11 @@ namespace com.sun.star.report
             {
                 // Any error during creation or the cast to XReportControlFormat is handled in the
                 // catch.
-                return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.report.ReportControlFormat", ctx)).cast<XReportControlFormat>();
+                return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.report.ReportControlFormat", ctx)).cast<XReportControlFormat>();
             }
             catch
             {
-                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.ReportControlFormat from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.ReportControlFormat from given XComponentContext", ctx);
             }
         }
     }

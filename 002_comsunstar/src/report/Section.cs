@@ -9,11 +9,11 @@ namespace com.sun.star.report
             try
             {
                 // Any error during creation or the cast to XSection is handled in the catch.
-                return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.report.Section", ctx)).cast<XSection>();
+                return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.report.Section", ctx)).cast<XSection>();
             }
             catch
             {
-                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.Section from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.Section from given XComponentContext", ctx);
             }
         }
     }

@@ -9,11 +9,11 @@ namespace com.sun.star.report
             try
             {
                 // Any error during creation or the cast to XShape is handled in the catch.
-                return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.report.Shape", ctx)).cast<XShape>();
+                return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.report.Shape", ctx)).cast<XShape>();
             }
             catch
             {
-                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.Shape from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.Shape from given XComponentContext", ctx);
             }
         }
     }

@@ -9,11 +9,11 @@ namespace com.sun.star.resource
             try
             {
                 // A failure to create the service or to cast it ends up in the catch below.
-                return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.resource.StringResource", ctx)).cast<XStringResourcePersistence>();
+                return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.resource.StringResource", ctx)).cast<XStringResourcePersistence>();
             }
             catch
             {
-                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.resource.StringResource from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.resource.StringResource from given XComponentContext", ctx);
             }
         }
     }

@@ -12,14 +12,14 @@ namespace com.sun.star.resource
                 // them changes their meaning to the service.
                 com.sun.star.uno.Any[] arguments = new com.sun.star.uno.Any[]
                 {
-                    new com.sun.star.uno.Any((object)URL),
-                    new com.sun.star.uno.Any((object)ReadOnly),
-                    new com.sun.star.uno.Any((object)locale),
-                    new com.sun.star.uno.Any((object)BaseName),
-                    new com.sun.star.uno.Any((object)Comment),
-                    new com.sun.star.uno.Any((object)Handler)
+                    new com.sun.star.uno.Any(URL),
+                    new com.sun.star.uno.Any(ReadOnly),
+                    new com.sun.star.uno.Any(locale),
+                    new com.sun.star.uno.Any(BaseName),
+                    new com.sun.star.uno.Any(Comment),
+                    new com.sun.star.uno.Any(Handler)
                 };
-                return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.resource.StringResourceWithLocation", arguments, ctx)).cast<XStringResourceWithLocation>();
+                return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.resource.StringResourceWithLocation", arguments, ctx)).cast<XStringResourceWithLocation>();
             }
             catch (com.sun.star.lang.IllegalArgumentException)
             {
@@ -27,7 +27,7 @@ namespace com.sun.star.resource
             }
             catch
             {
-                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.resource.StringResourceWithLocation from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.resource.StringResourceWithLocation from given XComponentContext", ctx);
             }
         }
     }

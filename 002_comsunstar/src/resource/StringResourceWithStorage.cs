@@ -12,13 +12,13 @@ namespace com.sun.star.resource
                 // its arguments by position.
                 com.sun.star.uno.Any[] arguments = new com.sun.star.uno.Any[]
                 {
-                    new com.sun.star.uno.Any((object)Storage),
-                    new com.sun.star.uno.Any((object)ReadOnly),
-                    new com.sun.star.uno.Any((object)locale),
-                    new com.sun.star.uno.Any((object)BaseName),
-                    new com.sun.star.uno.Any((object)Comment)
+                    new com.sun.star.uno.Any(Storage),
+                    new com.sun.star.uno.Any(ReadOnly),
+                    new com.sun.star.uno.Any(locale),
+                    new com.sun.star.uno.Any(BaseName),
+                    new com.sun.star.uno.Any(Comment)
                 };
-                return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.resource.StringResourceWithStorage", arguments, ctx)).cast<XStringResourceWithStorage>();
+                return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.resource.StringResourceWithStorage", arguments, ctx)).cast<XStringResourceWithStorage>();
             }
             catch (com.sun.star.lang.IllegalArgumentException)
             {
@@ -26,7 +26,7 @@ namespace com.sun.star.resource
             }
             catch
             {
-                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.resource.StringResourceWithStorage from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.resource.StringResourceWithStorage from given XComponentContext", ctx);
             }
         }
     }

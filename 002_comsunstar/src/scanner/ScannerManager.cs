@@ -10,11 +10,11 @@ namespace com.sun.star.scanner
             {
                 // The service manager builds the instance, and the result is cast to
                 // XScannerManager2 before it is returned.
-                return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.scanner.ScannerManager", ctx)).cast<XScannerManager2>();
+                return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.scanner.ScannerManager", ctx)).cast<XScannerManager2>();
             }
             catch
             {
-                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.scanner.ScannerManager from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.scanner.ScannerManager from given XComponentContext", ctx);
             }
         }
     }

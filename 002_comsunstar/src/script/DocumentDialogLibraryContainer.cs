@@ -16,7 +16,7 @@ public static class DocumentDialogLibraryContainer
         try
         {
             // The document is the one argument to the container.
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.script.DocumentDialogLibraryContainer", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any((object)Document) }, ctx)).cast<XStorageBasedLibraryContainer>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.script.DocumentDialogLibraryContainer", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any(Document) }, ctx)).cast<XStorageBasedLibraryContainer>();
         }
         catch (com.sun.star.lang.IllegalArgumentException)
         {
@@ -40,7 +40,7 @@ public static class DocumentDialogLibraryContainer
         try
         {
             // The URL string takes the place the document has in create.
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.script.DocumentDialogLibraryContainer", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any((object)URL) }, ctx)).cast<XStorageBasedLibraryContainer>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.script.DocumentDialogLibraryContainer", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any(URL) }, ctx)).cast<XStorageBasedLibraryContainer>();
         }
         catch
         {

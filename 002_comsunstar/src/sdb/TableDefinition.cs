@@ -17,7 +17,7 @@ public static class TableDefinition
         {
             // An empty argument array gives the service its default set-up; the result is cast to
             // XPropertySet.
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.sdb.TableDefinition", System.Array.Empty<com.sun.star.uno.Any>(), ctx)).cast<com.sun.star.beans.XPropertySet>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.sdb.TableDefinition", System.Array.Empty<com.sun.star.uno.Any>(), ctx)).cast<com.sun.star.beans.XPropertySet>();
         }
         catch
         {
@@ -35,7 +35,7 @@ public static class TableDefinition
         // createDefault in that alone.
         try
         {
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.sdb.TableDefinition", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any((object)Name) }, ctx)).cast<com.sun.star.beans.XPropertySet>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.sdb.TableDefinition", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any(Name) }, ctx)).cast<com.sun.star.beans.XPropertySet>();
         }
         catch
         {

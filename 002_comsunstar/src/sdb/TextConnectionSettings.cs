@@ -15,7 +15,7 @@ public static class TextConnectionSettings
         try
         {
             // Uses the plain context call because the service takes no arguments.
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.sdb.TextConnectionSettings", ctx)).cast<XTextConnectionSettings>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.sdb.TextConnectionSettings", ctx)).cast<XTextConnectionSettings>();
         }
         catch
         {

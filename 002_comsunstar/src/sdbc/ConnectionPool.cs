@@ -15,7 +15,7 @@ public static class ConnectionPool
         try
         {
             // Created without arguments through the context's service manager.
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.sdbc.ConnectionPool", ctx)).cast<XConnectionPool>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.sdbc.ConnectionPool", ctx)).cast<XConnectionPool>();
         }
         catch
         {

@@ -15,7 +15,7 @@ public static class DriverManager
         try
         {
             // The result is cast to XDriverManager2.
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.sdbc.DriverManager", ctx)).cast<XDriverManager2>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.sdbc.DriverManager", ctx)).cast<XDriverManager2>();
         }
         catch
         {

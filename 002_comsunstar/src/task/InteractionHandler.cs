@@ -15,9 +15,9 @@ namespace com.sun.star.task {
 		[Raises(typeof(DeploymentException))]
 		public static com.sun.star.task.XInteractionHandler2 createWithParent(XComponentContext ctx,com.sun.star.awt.XWindow parent) {
 			try {			
-				return new Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.task.InteractionHandler",new Any[] { new Any((object)parent) },ctx)).cast<com.sun.star.task.XInteractionHandler2>();
+				return new Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.task.InteractionHandler",new Any[] { new Any(parent) },ctx)).cast<com.sun.star.task.XInteractionHandler2>();
 			} catch {
-				throw new DeploymentException("Could not create service com.sun.star.task.InteractionHandler from given XComponentContext",(IQueryInterface)ctx);
+				throw new DeploymentException("Could not create service com.sun.star.task.InteractionHandler from given XComponentContext",ctx);
 			}
 		}
 		/// <summary>
@@ -27,9 +27,9 @@ namespace com.sun.star.task {
 		[Raises(typeof(DeploymentException))]
 		public static com.sun.star.task.XInteractionHandler2 createWithParentAndContext(XComponentContext ctx,com.sun.star.awt.XWindow parent,string context) {
 			try {			
-				return new Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.task.InteractionHandler",new Any[] { new Any((object)parent), new Any((object)context) },ctx)).cast<com.sun.star.task.XInteractionHandler2>();
+				return new Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.task.InteractionHandler",new Any[] { new Any(parent), new Any(context) },ctx)).cast<com.sun.star.task.XInteractionHandler2>();
 			} catch {
-				throw new DeploymentException("Could not create service com.sun.star.task.InteractionHandler from given XComponentContext",(IQueryInterface)ctx);
+				throw new DeploymentException("Could not create service com.sun.star.task.InteractionHandler from given XComponentContext",ctx);
 			}
 		}
 		#endregion

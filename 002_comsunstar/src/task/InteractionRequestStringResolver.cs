@@ -12,9 +12,9 @@ namespace com.sun.star.task {
 		[Raises(typeof(DeploymentException))]
 		public static com.sun.star.task.XInteractionRequestStringResolver create(XComponentContext ctx) {
 			try {			
-				return new Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.task.InteractionRequestStringResolver",ctx)).cast<com.sun.star.task.XInteractionRequestStringResolver>();
+				return new Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.task.InteractionRequestStringResolver",ctx)).cast<com.sun.star.task.XInteractionRequestStringResolver>();
 			} catch {
-				throw new DeploymentException("Could not create service com.sun.star.task.InteractionRequestStringResolver from given XComponentContext",(IQueryInterface)ctx);
+				throw new DeploymentException("Could not create service com.sun.star.task.InteractionRequestStringResolver from given XComponentContext",ctx);
 			}
 		}
 		#endregion

@@ -11,9 +11,9 @@ namespace com.sun.star.task {
 		[Raises(typeof(DeploymentException))]
 		public static com.sun.star.task.XJobExecutor create(XComponentContext ctx) {
 			try {			
-				return new Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.task.JobExecutor",ctx)).cast<com.sun.star.task.XJobExecutor>();
+				return new Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.task.JobExecutor",ctx)).cast<com.sun.star.task.XJobExecutor>();
 			} catch {
-				throw new DeploymentException("Could not create service com.sun.star.task.JobExecutor from given XComponentContext",(IQueryInterface)ctx);
+				throw new DeploymentException("Could not create service com.sun.star.task.JobExecutor from given XComponentContext",ctx);
 			}
 		}
 		#endregion

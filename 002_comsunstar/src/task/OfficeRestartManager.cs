@@ -14,7 +14,7 @@ namespace com.sun.star.task {
 			try {			
 				return ctx.getValueByName("/singletons/com.sun.star.task.OfficeRestartManager").cast<com.sun.star.task.XRestartManager>();
 			} catch {
-				throw new DeploymentException("Could not get singleton com.sun.star.task.OfficeRestartManager from given XComponentContext",(IQueryInterface)ctx);
+				throw new DeploymentException("Could not get singleton com.sun.star.task.OfficeRestartManager from given XComponentContext",ctx);
 			}
 		}
 		#endregion

@@ -12,9 +12,9 @@ namespace com.sun.star.task {
 		[Raises(typeof(DeploymentException))]
 		public static com.sun.star.task.XPasswordContainer2 create(XComponentContext ctx) {
 			try {			
-				return new Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.task.PasswordContainer",ctx)).cast<com.sun.star.task.XPasswordContainer2>();
+				return new Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.task.PasswordContainer",ctx)).cast<com.sun.star.task.XPasswordContainer2>();
 			} catch {
-				throw new DeploymentException("Could not create service com.sun.star.task.PasswordContainer from given XComponentContext",(IQueryInterface)ctx);
+				throw new DeploymentException("Could not create service com.sun.star.task.PasswordContainer from given XComponentContext",ctx);
 			}
 		}
 		#endregion

@@ -12,9 +12,9 @@ namespace com.sun.star.task {
 		[Raises(typeof(DeploymentException))]
 		public static com.sun.star.task.XInteractionHandler create(XComponentContext ctx) {
 			try {			
-				return new Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.task.PasswordContainerInteractionHandler",ctx)).cast<com.sun.star.task.XInteractionHandler>();
+				return new Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.task.PasswordContainerInteractionHandler",ctx)).cast<com.sun.star.task.XInteractionHandler>();
 			} catch {
-				throw new DeploymentException("Could not create service com.sun.star.task.PasswordContainerInteractionHandler from given XComponentContext",(IQueryInterface)ctx);
+				throw new DeploymentException("Could not create service com.sun.star.task.PasswordContainerInteractionHandler from given XComponentContext",ctx);
 			}
 		}
 		#endregion

@@ -16,9 +16,9 @@ namespace com.sun.star.task {
 		[Raises(typeof(DeploymentException))]
 		public static com.sun.star.task.XStatusIndicatorFactory createWithFrame(XComponentContext ctx,com.sun.star.frame.XFrame Frame,bool DisableReschedule,bool AllowParentShow) {
 			try {			
-				return new Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.task.StatusIndicatorFactory",new Any[] { new Any((object)Frame), new Any((object)DisableReschedule), new Any((object)AllowParentShow) },ctx)).cast<com.sun.star.task.XStatusIndicatorFactory>();
+				return new Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.task.StatusIndicatorFactory",new Any[] { new Any(Frame), new Any(DisableReschedule), new Any(AllowParentShow) },ctx)).cast<com.sun.star.task.XStatusIndicatorFactory>();
 			} catch {
-				throw new DeploymentException("Could not create service com.sun.star.task.StatusIndicatorFactory from given XComponentContext",(IQueryInterface)ctx);
+				throw new DeploymentException("Could not create service com.sun.star.task.StatusIndicatorFactory from given XComponentContext",ctx);
 			}
 		}
 		/// <summary>
@@ -28,9 +28,9 @@ namespace com.sun.star.task {
 		[Raises(typeof(DeploymentException))]
 		public static com.sun.star.task.XStatusIndicatorFactory createWithWindow(XComponentContext ctx,com.sun.star.awt.XWindow ParentWindow,bool DisableReschedule,bool AllowParentShow) {
 			try {			
-				return new Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.task.StatusIndicatorFactory",new Any[] { new Any((object)ParentWindow), new Any((object)DisableReschedule), new Any((object)AllowParentShow) },ctx)).cast<com.sun.star.task.XStatusIndicatorFactory>();
+				return new Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.task.StatusIndicatorFactory",new Any[] { new Any(ParentWindow), new Any(DisableReschedule), new Any(AllowParentShow) },ctx)).cast<com.sun.star.task.XStatusIndicatorFactory>();
 			} catch {
-				throw new DeploymentException("Could not create service com.sun.star.task.StatusIndicatorFactory from given XComponentContext",(IQueryInterface)ctx);
+				throw new DeploymentException("Could not create service com.sun.star.task.StatusIndicatorFactory from given XComponentContext",ctx);
 			}
 		}
 		#endregion

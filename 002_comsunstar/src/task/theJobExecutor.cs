@@ -13,7 +13,7 @@ namespace com.sun.star.task {
 			try {			
 				return ctx.getValueByName("/singletons/com.sun.star.task.theJobExecutor").cast<com.sun.star.task.XJobExecutor>();
 			} catch {
-				throw new DeploymentException("Could not get singleton com.sun.star.task.theJobExecutor from given XComponentContext",(IQueryInterface)ctx);
+				throw new DeploymentException("Could not get singleton com.sun.star.task.theJobExecutor from given XComponentContext",ctx);
 			}
 		}
 		#endregion

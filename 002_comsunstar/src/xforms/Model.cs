@@ -14,10 +14,10 @@ public static class Model
     {
         // The result is cast to XModel2, so the service must offer that interface.
         try {
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.xforms.Model", ctx)).cast<XModel2>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.xforms.Model", ctx)).cast<XModel2>();
         } catch {
             // Any failure is rethrown as a DeploymentException naming this service.
-            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xforms.Model"} from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xforms.Model"} from given XComponentContext", ctx);
         }
     }
 }

@@ -13,10 +13,10 @@ public static class XForms
     {
         // The service is cast to a plain XNameContainer; there is no XForms-specific interface.
         try {
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.xforms.XForms", ctx)).cast<com.sun.star.container.XNameContainer>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.xforms.XForms", ctx)).cast<com.sun.star.container.XNameContainer>();
         } catch {
             // Each failure becomes a DeploymentException, and the original error is lost.
-            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xforms.XForms"} from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xforms.XForms"} from given XComponentContext", ctx);
         }
     }
 }

@@ -15,13 +15,11 @@ namespace com.sun.star.chart2.data {
             try {
                 // The connection is wrapped in an Any array, and the order of that array is the
                 // argument order the service receives.
-                return new uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.chart2.data.DatabaseDataProvider" +
-                        "", new uno.Any[] {
+                return new uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.chart2.data.DatabaseDataProvider", new uno.Any[] {
                             new uno.Any(connection)}, ctx)).cast<XDatabaseDataProvider>();
             }
             catch (Exception) {
-                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.data.DatabaseDataProvider from " +
-                        "given XComponentContext", ((uno.IQueryInterface)(ctx)));
+                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.data.DatabaseDataProvider from given XComponentContext", ctx);
             }
         }
     }

@@ -16,8 +16,7 @@ namespace com.sun.star.chart2.data {
                 return new uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.chart2.data.LabeledDataSequence", ctx)).cast<XLabeledDataSequence2>();
             }
             catch (Exception) {
-                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.data.LabeledDataSequence from giv" +
-                        "en XComponentContext", ((uno.IQueryInterface)(ctx)));
+                throw new uno.DeploymentException("Could not create service com.sun.star.chart2.data.LabeledDataSequence from given XComponentContext", ctx);
             }
         }
     }

@@ -16,14 +16,13 @@ namespace com.sun.star.form.control
 		{
 			try
 			{
-				var any = ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.form.control.FilterControl", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any((object)MessageParent), new global::com.sun.star.uno.Any((object)NumberFormatter), new global::com.sun.star.uno.Any((object)ControlModel) }, ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.awt.XControl >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.form.control.FilterControl", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any(MessageParent), new global::com.sun.star.uno.Any(NumberFormatter), new global::com.sun.star.uno.Any(ControlModel) }, ctx) ).cast< global::com.sun.star.awt.XControl >();
 			}
 			catch
 			{
 				// All failures, including bad arguments, are reported only as a
 				// DeploymentException.
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.control.FilterControl from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.control.FilterControl from given XComponentContext", ctx );
 			}
 		}
 	}

@@ -14,12 +14,11 @@ namespace com.sun.star.form.inspection
 			{
 				// An empty argument array is passed rather than calling createInstanceWithContext,
 				// so the service's initialization still runs with no arguments.
-				var any = ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.form.inspection.DefaultFormComponentInspectorModel", new global::com.sun.star.uno.Any[] {  }, ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.inspection.XObjectInspectorModel >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.form.inspection.DefaultFormComponentInspectorModel", new global::com.sun.star.uno.Any[] {  }, ctx) ).cast< global::com.sun.star.inspection.XObjectInspectorModel >();
 			}
 			catch
 			{
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.inspection.DefaultFormComponentInspectorModel from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.inspection.DefaultFormComponentInspectorModel from given XComponentContext", ctx );
 			}
 		}
 		
@@ -34,8 +33,7 @@ namespace com.sun.star.form.inspection
 			{
 				// The ints are boxed into Any values, so the service receives them as 32-bit
 				// integers.
-				var any = ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.form.inspection.DefaultFormComponentInspectorModel", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any((object)minHelpTextLines), new global::com.sun.star.uno.Any((object)maxHelpTextLines) }, ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.inspection.XObjectInspectorModel >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.form.inspection.DefaultFormComponentInspectorModel", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any(minHelpTextLines), new global::com.sun.star.uno.Any(maxHelpTextLines) }, ctx) ).cast< global::com.sun.star.inspection.XObjectInspectorModel >();
 			}
 			catch( global::com.sun.star.lang.IllegalArgumentException )
 			{
@@ -43,7 +41,7 @@ namespace com.sun.star.form.inspection
 			}
 			catch
 			{
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.inspection.DefaultFormComponentInspectorModel from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.inspection.DefaultFormComponentInspectorModel from given XComponentContext", ctx );
 			}
 		}
 	}

@@ -16,12 +16,11 @@ namespace com.sun.star.form.inspection
 			{
 				// Created without arguments; the handler gets its component later through the
 				// inspector.
-				var any = ctx.getServiceManager().createInstanceWithContext("com.sun.star.form.inspection.FormComponentPropertyHandler", ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.inspection.XPropertyHandler >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithContext("com.sun.star.form.inspection.FormComponentPropertyHandler", ctx) ).cast< global::com.sun.star.inspection.XPropertyHandler >();
 			}
 			catch
 			{
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.inspection.FormComponentPropertyHandler from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.inspection.FormComponentPropertyHandler from given XComponentContext", ctx );
 			}
 		}
 	}

@@ -16,12 +16,11 @@ namespace com.sun.star.form.runtime
 			{
 				// Created without arguments; the controller is set up later through its own
 				// interface.
-				var any = ctx.getServiceManager().createInstanceWithContext("com.sun.star.form.runtime.FormController", ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.form.runtime.XFormController >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithContext("com.sun.star.form.runtime.FormController", ctx) ).cast< global::com.sun.star.form.runtime.XFormController >();
 			}
 			catch
 			{
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.runtime.FormController from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.runtime.FormController from given XComponentContext", ctx );
 			}
 		}
 	}

@@ -16,8 +16,7 @@ namespace com.sun.star.form.runtime
 		{
 			try
 			{
-				var any = ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.form.runtime.FormOperations", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any((object)Controller) }, ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.form.runtime.XFormOperations >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.form.runtime.FormOperations", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any(Controller) }, ctx) ).cast< global::com.sun.star.form.runtime.XFormOperations >();
 			}
 			catch( global::com.sun.star.lang.IllegalArgumentException )
 			{
@@ -25,7 +24,7 @@ namespace com.sun.star.form.runtime
 			}
 			catch
 			{
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.runtime.FormOperations from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.runtime.FormOperations from given XComponentContext", ctx );
 			}
 		}
 		
@@ -36,8 +35,7 @@ namespace com.sun.star.form.runtime
 			{
 				// Same service as the controller overload; the service tells the form from a
 				// controller by the argument type.
-				var any = ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.form.runtime.FormOperations", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any((object)Form) }, ctx);
-				return new global::com.sun.star.uno.Any( (object)any ).cast< global::com.sun.star.form.runtime.XFormOperations >();
+				return new global::com.sun.star.uno.Any( ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.form.runtime.FormOperations", new global::com.sun.star.uno.Any[] { new global::com.sun.star.uno.Any(Form) }, ctx) ).cast< global::com.sun.star.form.runtime.XFormOperations >();
 			}
 			catch( global::com.sun.star.lang.IllegalArgumentException )
 			{
@@ -45,7 +43,7 @@ namespace com.sun.star.form.runtime
 			}
 			catch
 			{
-				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.runtime.FormOperations from given XComponentContext", (global::com.sun.star.uno.IQueryInterface)ctx );
+				throw new global::com.sun.star.uno.DeploymentException( "Could not create service com.sun.star.form.runtime.FormOperations from given XComponentContext", ctx );
 			}
 		}
 	}

@@ -14,11 +14,11 @@ namespace com.sun.star.report.inspection
             {
                 // The default variant passes an empty argument array, so the service uses its own
                 // defaults.
-                return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.report.inspection.DefaultComponentInspectorModel", System.Array.Empty<com.sun.star.uno.Any>(), ctx)).cast<com.sun.star.inspection.XObjectInspectorModel>();
+                return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.report.inspection.DefaultComponentInspectorModel", System.Array.Empty<com.sun.star.uno.Any>(), ctx)).cast<com.sun.star.inspection.XObjectInspectorModel>();
             }
             catch
             {
-                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.inspection.DefaultComponentInspectorModel from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.inspection.DefaultComponentInspectorModel from given XComponentContext", ctx);
             }
         }
 
@@ -31,10 +31,10 @@ namespace com.sun.star.report.inspection
                 // position, so swapping them changes their meaning.
                 com.sun.star.uno.Any[] arguments = new com.sun.star.uno.Any[]
                 {
-                    new com.sun.star.uno.Any((object)minHelpTextLines),
-                    new com.sun.star.uno.Any((object)maxHelpTextLines)
+                    new com.sun.star.uno.Any(minHelpTextLines),
+                    new com.sun.star.uno.Any(maxHelpTextLines)
                 };
-                return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.report.inspection.DefaultComponentInspectorModel", arguments, ctx)).cast<com.sun.star.inspection.XObjectInspectorModel>();
+                return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.report.inspection.DefaultComponentInspectorModel", arguments, ctx)).cast<com.sun.star.inspection.XObjectInspectorModel>();
             }
             catch (com.sun.star.lang.IllegalArgumentException)
             {
@@ -42,7 +42,7 @@ namespace com.sun.star.report.inspection
             }
             catch
             {
-                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.inspection.DefaultComponentInspectorModel from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+                throw new com.sun.star.uno.DeploymentException("Could not create service com.sun.star.report.inspection.DefaultComponentInspectorModel from given XComponentContext", ctx);
             }
         }
     }

@@ -15,7 +15,7 @@ public static class MasterScriptProviderFactory
         try
         {
             // Created without arguments.
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.script.provider.MasterScriptProviderFactory", ctx)).cast<XScriptProviderFactory>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.script.provider.MasterScriptProviderFactory", ctx)).cast<XScriptProviderFactory>();
         }
         catch
         {

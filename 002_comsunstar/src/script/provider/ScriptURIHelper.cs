@@ -23,7 +23,7 @@ public static class ScriptURIHelper
         try
         {
             // language comes first, then location, in that positional order.
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.script.provider.ScriptURIHelper", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any((object)language), new com.sun.star.uno.Any((object)location) }, ctx)).cast<XScriptURIHelper>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.script.provider.ScriptURIHelper", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any(language), new com.sun.star.uno.Any(location) }, ctx)).cast<XScriptURIHelper>();
         }
         catch (com.sun.star.lang.IllegalArgumentException)
         {

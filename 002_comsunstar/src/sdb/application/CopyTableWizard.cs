@@ -30,7 +30,7 @@ public static class CopyTableWizard
         {
             // The argument order is Source, then Destination; Destination may be null so the user
             // chooses the target.
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.sdb.application.CopyTableWizard", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any((object)Source), new com.sun.star.uno.Any((object)Destination) }, ctx)).cast<XCopyTableWizard>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.sdb.application.CopyTableWizard", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any(Source), new com.sun.star.uno.Any(Destination) }, ctx)).cast<XCopyTableWizard>();
         }
         catch (com.sun.star.lang.IllegalArgumentException)
         {
@@ -67,7 +67,7 @@ public static class CopyTableWizard
         try
         {
             // Three positional arguments; a null handler lets the service create its own for ctx.
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.sdb.application.CopyTableWizard", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any((object)Source), new com.sun.star.uno.Any((object)Destination), new com.sun.star.uno.Any((object)InteractionHandler) }, ctx)).cast<XCopyTableWizard>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.sdb.application.CopyTableWizard", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any(Source), new com.sun.star.uno.Any(Destination), new com.sun.star.uno.Any(InteractionHandler) }, ctx)).cast<XCopyTableWizard>();
         }
         catch (com.sun.star.lang.IllegalArgumentException)
         {

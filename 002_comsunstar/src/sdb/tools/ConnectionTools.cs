@@ -17,7 +17,7 @@ public static class ConnectionTools
         try
         {
             // Connection is wrapped in an Any and passed through without a null check.
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.sdb.tools.ConnectionTools", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any((object)Connection) }, ctx)).cast<XConnectionTools>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.sdb.tools.ConnectionTools", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any(Connection) }, ctx)).cast<XConnectionTools>();
         }
         catch
         {

@@ -14,10 +14,10 @@ public static class GPGSEInitializer
         // The service is created by name and cast to XSEInitializer, the same interface the
         // SEInitializer shortcut returns.
         try {
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.crypto.GPGSEInitializer", ctx)).cast<XSEInitializer>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.crypto.GPGSEInitializer", ctx)).cast<XSEInitializer>();
         } catch {
             // All failures surface as a DeploymentException, and the cause is dropped.
-            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.crypto.GPGSEInitializer"} from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.crypto.GPGSEInitializer"} from given XComponentContext", ctx);
         }
     }
 }

@@ -14,10 +14,10 @@ public static class NSSInitializer
         // The result is cast to XNSSInitializer, not to XSEInitializer, so the service must
         // provide that interface.
         try {
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.crypto.NSSInitializer", ctx)).cast<XNSSInitializer>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.crypto.NSSInitializer", ctx)).cast<XNSSInitializer>();
         } catch {
             // Any error, including a null ctx, is rethrown as a DeploymentException.
-            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.crypto.NSSInitializer"} from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.crypto.NSSInitializer"} from given XComponentContext", ctx);
         }
     }
 }

@@ -13,10 +13,10 @@ public static class SEInitializer
     {
         // The service is created by name and cast to XSEInitializer.
         try {
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.crypto.SEInitializer", ctx)).cast<XSEInitializer>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.crypto.SEInitializer", ctx)).cast<XSEInitializer>();
         } catch {
             // All failures become a DeploymentException carrying ctx as its context.
-            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.crypto.SEInitializer"} from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.crypto.SEInitializer"} from given XComponentContext", ctx);
         }
     }
 }

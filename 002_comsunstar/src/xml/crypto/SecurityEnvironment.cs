@@ -13,10 +13,10 @@ public static class SecurityEnvironment
     {
         // The service is created without arguments and cast to XSecurityEnvironment.
         try {
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.crypto.SecurityEnvironment", ctx)).cast<XSecurityEnvironment>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.crypto.SecurityEnvironment", ctx)).cast<XSecurityEnvironment>();
         } catch {
             // The bare catch reports every failure as a DeploymentException.
-            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.crypto.SecurityEnvironment"} from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.crypto.SecurityEnvironment"} from given XComponentContext", ctx);
         }
     }
 }

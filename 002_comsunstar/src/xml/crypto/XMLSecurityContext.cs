@@ -13,10 +13,10 @@ public static class XMLSecurityContext
     {
         // The service is created through the service manager and cast to XXMLSecurityContext.
         try {
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.crypto.XMLSecurityContext", ctx)).cast<XXMLSecurityContext>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.crypto.XMLSecurityContext", ctx)).cast<XXMLSecurityContext>();
         } catch {
             // Any failure in creation or in the cast is turned into a DeploymentException.
-            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.crypto.XMLSecurityContext"} from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.crypto.XMLSecurityContext"} from given XComponentContext", ctx);
         }
     }
 }

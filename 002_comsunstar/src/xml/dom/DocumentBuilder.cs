@@ -14,10 +14,10 @@ public static class DocumentBuilder
     {
         // The service is created by name and cast to XDocumentBuilder.
         try {
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.dom.DocumentBuilder", ctx)).cast<XDocumentBuilder>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.dom.DocumentBuilder", ctx)).cast<XDocumentBuilder>();
         } catch {
             // The bare catch turns any failure, including a null ctx, into a DeploymentException.
-            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.dom.DocumentBuilder"} from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.dom.DocumentBuilder"} from given XComponentContext", ctx);
         }
     }
 }

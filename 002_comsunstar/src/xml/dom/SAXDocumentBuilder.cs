@@ -15,10 +15,10 @@ public static class SAXDocumentBuilder
         // The result is cast to XSAXDocumentBuilder2 and not to the base builder interface, so the
         // service must implement that interface.
         try {
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.dom.SAXDocumentBuilder", ctx)).cast<XSAXDocumentBuilder2>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.dom.SAXDocumentBuilder", ctx)).cast<XSAXDocumentBuilder2>();
         } catch {
             // Any failure in creation or in the cast becomes a DeploymentException.
-            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.dom.SAXDocumentBuilder"} from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.dom.SAXDocumentBuilder"} from given XComponentContext", ctx);
         }
     }
 }

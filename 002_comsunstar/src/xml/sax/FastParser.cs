@@ -14,11 +14,11 @@ public static class FastParser
     {
         // The service is created by name through the service manager and cast to XFastParser.
         try {
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.sax.FastParser", ctx)).cast<XFastParser>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.sax.FastParser", ctx)).cast<XFastParser>();
         } catch {
             // The catch takes every exception, so a null ctx also ends up here as a
             // DeploymentException.
-            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.sax.FastParser"} from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.sax.FastParser"} from given XComponentContext", ctx);
         }
     }
 }

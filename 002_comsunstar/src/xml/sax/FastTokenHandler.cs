@@ -15,11 +15,11 @@ public static class FastTokenHandler
         // The service is created without arguments; the cast fails if the service lacks
         // XFastTokenHandler.
         try {
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.sax.FastTokenHandler", ctx)).cast<XFastTokenHandler>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.sax.FastTokenHandler", ctx)).cast<XFastTokenHandler>();
         } catch {
             // Each failure becomes a DeploymentException whose message names the service, and the
             // cause is dropped.
-            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.sax.FastTokenHandler"} from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.sax.FastTokenHandler"} from given XComponentContext", ctx);
         }
     }
 }

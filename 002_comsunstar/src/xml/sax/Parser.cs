@@ -13,10 +13,10 @@ public static class Parser
     {
         // The service is created by name and cast to XParser.
         try {
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.sax.Parser", ctx)).cast<XParser>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.sax.Parser", ctx)).cast<XParser>();
         } catch {
             // All errors are wrapped as a DeploymentException that carries the context.
-            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.sax.Parser"} from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.sax.Parser"} from given XComponentContext", ctx);
         }
     }
 }

@@ -20,11 +20,11 @@ public static class Writer
         // The service is created through the service manager and cast to XWriter; any output
         // encoding is set on the returned object, not here.
         try {
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.sax.Writer", ctx)).cast<XWriter>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.sax.Writer", ctx)).cast<XWriter>();
         } catch {
             // Every failure, whether from lookup or from the cast, becomes a DeploymentException
             // naming this service, and the inner error is lost.
-            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.sax.Writer"} from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.sax.Writer"} from given XComponentContext", ctx);
         }
     }
 }

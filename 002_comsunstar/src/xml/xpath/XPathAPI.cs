@@ -15,11 +15,11 @@ public static class XPathAPI
         // The service is created through the context's service manager with no arguments and then
         // cast to XXPathAPI.
         try {
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.xpath.XPathAPI", ctx)).cast<XXPathAPI>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("com.sun.star.xml.xpath.XPathAPI", ctx)).cast<XXPathAPI>();
         } catch {
             // Any failure, including a null ctx or a service that lacks the interface, is reported
             // as a DeploymentException.
-            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.xpath.XPathAPI"} from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.xpath.XPathAPI"} from given XComponentContext", ctx);
         }
     }
 }

@@ -16,11 +16,11 @@ public static class XPathExtension
         // Model is passed first and ContextNode second, and the service reads its arguments by
         // position, so this order must not change.
         try {
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.xml.xpath.XPathExtension", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any((object)Model), new com.sun.star.uno.Any((object)ContextNode) }, ctx)).cast<XXPathExtension>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.xml.xpath.XPathExtension", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any(Model), new com.sun.star.uno.Any(ContextNode) }, ctx)).cast<XXPathExtension>();
         } catch {
             // Any failure in creation or in the cast is rethrown as a DeploymentException, and the
             // inner exception is discarded.
-            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.xpath.XPathExtension"} from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.xpath.XPathExtension"} from given XComponentContext", ctx);
         }
     }
 }

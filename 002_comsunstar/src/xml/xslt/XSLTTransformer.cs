@@ -18,11 +18,11 @@ public static class XSLTTransformer
         // holding the array rather than each entry separately.
         try {
             // A null args array is passed on inside that Any as it is, without a check here.
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.xml.xslt.XSLTTransformer", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any((object)args) }, ctx)).cast<XXSLTTransformer>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithArgumentsAndContext("com.sun.star.xml.xslt.XSLTTransformer", new com.sun.star.uno.Any[] { new com.sun.star.uno.Any(args) }, ctx)).cast<XXSLTTransformer>();
         } catch {
             // Every failure, whether from creation or from the cast, surfaces as a
             // DeploymentException naming this service, and the cause is lost.
-            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.xslt.XSLTTransformer"} from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            throw new com.sun.star.uno.DeploymentException($"Could not create service {"com.sun.star.xml.xslt.XSLTTransformer"} from given XComponentContext", ctx);
         }
     }
 }

@@ -17,11 +17,11 @@ public static class SyncDbusSessionHelper
         // The service is looked up by name through the context's service manager, so it only
         // resolves if that name is registered there.
         try {
-            return new com.sun.star.uno.Any((object)ctx.getServiceManager().createInstanceWithContext("org.freedesktop.PackageKit.SyncDbusSessionHelper", ctx)).cast<XSyncDbusSessionHelper>();
+            return new com.sun.star.uno.Any(ctx.getServiceManager().createInstanceWithContext("org.freedesktop.PackageKit.SyncDbusSessionHelper", ctx)).cast<XSyncDbusSessionHelper>();
         } catch {
             // The bare catch turns any failure, including a null context or a failed cast, into a
             // DeploymentException, and the original exception is dropped.
-            throw new com.sun.star.uno.DeploymentException($"Could not create service {"org.freedesktop.PackageKit.SyncDbusSessionHelper"} from given XComponentContext", (com.sun.star.uno.IQueryInterface)ctx);
+            throw new com.sun.star.uno.DeploymentException($"Could not create service {"org.freedesktop.PackageKit.SyncDbusSessionHelper"} from given XComponentContext", ctx);
         }
     }
 }
