@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.embed
 {
 	/** helps to close the office document which is connected to the frame. 

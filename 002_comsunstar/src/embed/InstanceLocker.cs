@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.embed
 {
 	/** holds an additional reference to some instance and controls operations with the object.

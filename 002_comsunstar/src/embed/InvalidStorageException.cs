@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.embed
 {
 	/** is thrown when an <type>XStorage</type> has been disposed or otherwise invalidated.

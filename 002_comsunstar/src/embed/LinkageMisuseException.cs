@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.embed
 {
 	/** is thrown when a link is used in a way it does not support.

@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.embed
 {
 	/** creates the embed object(s) based on the data in the clipboard, clipboard content must be MS OLE object. 

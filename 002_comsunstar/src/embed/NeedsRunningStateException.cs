@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.embed
 {
 	/** this exception indicates that desired object operation can only be done when the object is in the running state.

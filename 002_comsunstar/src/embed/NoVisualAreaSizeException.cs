@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.embed
 {
 	/** is thrown if the visual area size of an object is requested but is not available.

@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.embed
 {
 	/** this exception is used to propagate the error that occurred while calling the method.

@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.form
 {
 	/** specifies the service to display the font properties of a control model.

@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.form
 {
 	/** Information about parameter values a form needs to pass to a database statement.

@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.form
 {
 	/** Containing data about an error occurred while loading

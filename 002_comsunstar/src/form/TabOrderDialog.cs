@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.form
 {
 	/** allows the end user to modify the tab order of a given collection of form controls.

@@ -1,5 +1,3 @@
-using System = global::System;
-
 namespace com.sun.star.ui {
 
 	/// <summary>

@@ -1,7 +1,6 @@
 namespace com.sun.star.ui {
     using DeploymentException = com.sun.star.uno.DeploymentException;
     using XComponentContext = com.sun.star.uno.XComponentContext;
-    using IQueryInterface = com.sun.star.uno.IQueryInterface;
 
     [com.sun.star.uno.UnoGeneratedAttribute]
     public static class theModuleUIConfigurationManagerSupplier {

@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.form.binding
 {
 	/** is thrown when the types associated with a value binding are incompatible.

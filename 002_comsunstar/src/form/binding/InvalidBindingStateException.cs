@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.form.binding
 {
 	/** is thrown if a generic error occurred while processing a value binding operation.

@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.form.binding
 {
 	/** contains information about a <type scope="com.sun.star.form.binding">ListEntrySource</type>'s change.

@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.form.control
 {
 	/** is the UI control which is used by the standard filter components

@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.form.inspection
 {
 	/** is the standard inspector model for form components

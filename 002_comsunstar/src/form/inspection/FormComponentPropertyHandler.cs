@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.form.inspection
 {
 	/** is the standard handler for properties of form components described by UNO property sets

@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.form.runtime
 {
 	/** provides general functionality of a form controller

@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.form.runtime
 {
 	/** represents a service for standard operations on forms

@@ -1,5 +1,3 @@
-using star = com.sun.star;
-
 namespace com.sun.star.frame.status
 {
 	/** specifies that an item should be (in)visible
